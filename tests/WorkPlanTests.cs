@@ -27,6 +27,13 @@ namespace ulbempworkplan.Tests
             };
         }
 
+        private Browser SignedIn()
+        {
+            Browser browser = site.NewBrowser();
+            browser.SignIn("Asha");
+            return browser;
+        }
+
         private static int Saved(string name)
         {
             return SiteFixture.Rows("SELECT workplanid FROM workplan WHERE name = @name", name).Count;
@@ -50,8 +57,7 @@ namespace ulbempworkplan.Tests
         [Fact]
         public void LogoutLeadsToLoginAndForgetsTheUser()
         {
-            Browser browser = site.NewBrowser();
-            browser.SignIn("Asha");
+            Browser browser = SignedIn();
 
             browser.PostBack(new Dictionary<string, string> { { "__EVENTTARGET", "linkLogout" } });
             Assert.EndsWith("/login.aspx", browser.Response.RequestMessage.RequestUri.AbsolutePath);
@@ -62,8 +68,7 @@ namespace ulbempworkplan.Tests
         public void SaveStoresOneRowWithEveryField()
         {
             string name = "Ravi " + Guid.NewGuid().ToString("N");
-            Browser browser = site.NewBrowser();
-            browser.SignIn("Asha");
+            Browser browser = SignedIn();
 
             string html = browser.PostBack(WorkPlan(name, "05/03/2025", "Survey of ward 4"));
 
@@ -77,8 +82,7 @@ namespace ulbempworkplan.Tests
         public void SaveOfAnImpossibleDateStoresNothingAndSaysWhy()
         {
             string name = "Ravi " + Guid.NewGuid().ToString("N");
-            Browser browser = site.NewBrowser();
-            browser.SignIn("Asha");
+            Browser browser = SignedIn();
 
             string html = browser.PostBack(WorkPlan(name, "31/02/2025", "Survey of ward 4"));
 
@@ -90,8 +94,7 @@ namespace ulbempworkplan.Tests
         public void SaveOfMarkupIsRefusedByRequestValidation()
         {
             string name = "Ravi " + Guid.NewGuid().ToString("N");
-            Browser browser = site.NewBrowser();
-            browser.SignIn("Asha");
+            Browser browser = SignedIn();
 
             browser.PostBack(WorkPlan(name, "05/03/2025", "<b>Survey</b>"));
 
