@@ -13,6 +13,8 @@ namespace ulbempworkplan
         protected void Page_Load(object sender, EventArgs e)
         {
             lblUser.Text = Convert.ToString(Session["UserName"]);
+            // Mono writes a newline and a tab before a multi-line box's text; the browser posts the tab back.
+            txtWrokPlan.Text = txtWrokPlan.Text.TrimStart();
             if (!IsPostBack)
             {
                 BindULB();

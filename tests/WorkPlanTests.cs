@@ -70,7 +70,7 @@ namespace ulbempworkplan.Tests
             string name = "Ravi " + Guid.NewGuid().ToString("N");
             Browser browser = SignedIn();
 
-            string html = browser.PostBack(WorkPlan(name, "05/03/2025", "Survey of ward 4"));
+            string html = browser.PostBack(WorkPlan(name, "05/03/2025", "\tSurvey of ward 4"));
 
             Assert.Contains("Work plan saved.", html);
             List<object[]> rows = SiteFixture.Rows("SELECT ulb, dateof, scheme, schemeother, dept, deptother, designation, designationother, name, year, month, week, workplan FROM workplan WHERE name = @name", name);
