@@ -22,7 +22,7 @@ namespace Stubs
                 return;
             }
             context.Response.ContentType = "text/html";
-            context.Response.Write("<!DOCTYPE html><html><head><title>Sign in</title></head><body>"
+            context.Response.Write("<!DOCTYPE html><html><head><meta charset=\"utf-8\" /><title>Sign in</title></head><body>"
                 + "<form method=\"post\" action=\"login.aspx\">User name: <input type=\"text\" name=\"UserName\" /> "
                 + "<input type=\"submit\" value=\"Sign in\" /></form></body></html>");
         }
