@@ -1,6 +1,6 @@
 // Stand-in for AjaxControlToolkit's CalendarExtender, which NuGet here does not serve.
-// Written for this site from what workplan.aspx uses: a click on the popup button shows a
-// Calendar beside the target box, and the day chosen is written into the box in Format.
+// A click on the popup button shows a Calendar beside the target box, and the day chosen is
+// written into the box in Format.
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
